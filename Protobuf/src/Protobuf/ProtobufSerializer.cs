@@ -654,23 +654,23 @@ namespace com.vo
         private static void Write(global::Assets.Scripts.Data.Parameter obj, global::ProtoBuf.ProtoWriter dest)
         {
             if (obj.GetType() != typeof(global::Assets.Scripts.Data.Parameter)) { ThrowUnexpectedSubtype(typeof(global::Assets.Scripts.Data.Parameter), obj.GetType()); }
-            string s0 = obj.Name;
-            if (s0 != null)
-            {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
-                global::ProtoBuf.ProtoWriter.WriteString(s0, dest);
-            }
-            int num1 = obj.Value;
-            if (num1 != 0)
-            {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-                global::ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-            }
-            string s1 = obj.beizhu;
+            string s1 = obj.Name;
             if (s1 != null)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 global::ProtoBuf.ProtoWriter.WriteString(s1, dest);
+            }
+            int num2 = obj.Value;
+            if (num2 != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+                global::ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            }
+            string s3 = obj.beizhu;
+            if (s3 != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+                global::ProtoBuf.ProtoWriter.WriteString(s3, dest);
             }
         }
         private static global::Assets.Scripts.Data.Parameter Read(global::Assets.Scripts.Data.Parameter obj, global::ProtoBuf.ProtoReader source)
