@@ -47,9 +47,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.AlphabetInfo Read(global::Assets.Scripts.Data.AlphabetInfo obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.AlphabetInfo(), source); }
@@ -338,9 +338,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.CardInfoDataTable Read(global::Assets.Scripts.Data.CardInfoDataTable obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.CardInfoDataTable(), source); }
@@ -560,9 +560,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.LoadingHlep Read(global::Assets.Scripts.Data.LoadingHlep obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.LoadingHlep(), source); }
@@ -617,9 +617,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.NumInfo Read(global::Assets.Scripts.Data.NumInfo obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.NumInfo(), source); }
@@ -675,9 +675,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.Parameter Read(global::Assets.Scripts.Data.Parameter obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.Parameter(), source); }
@@ -779,9 +779,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.StaticData Read(global::Assets.Scripts.Data.StaticData obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
@@ -911,9 +911,9 @@ namespace com.vo
         }
         private static global::Assets.Scripts.Data.Voice Read(global::Assets.Scripts.Data.Voice obj, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
-                switch (num)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.Voice(), source); }
