@@ -707,8 +707,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.AlphabetInfo> l0 = obj.AlphabetInfoList;
             if (l0 != null)
             {
-                var l0b = l0;
-                foreach (var x in l0b)
+                foreach (var x in l0)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -719,8 +718,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.CardInfoDataTable> l1 = obj.CardInfoDataTableList;
             if (l1 != null)
             {
-                var l1b = l1;
-                foreach (var x in l1b)
+                foreach (var x in l1)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -731,8 +729,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.LoadingHlep> l2 = obj.LoadingHlepList;
             if (l2 != null)
             {
-                var l2b = l2;
-                foreach (var x in l2b)
+                foreach (var x in l2)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -743,8 +740,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.NumInfo> l3 = obj.NumInfoList;
             if (l3 != null)
             {
-                var l3b = l3;
-                foreach (var x in l3b)
+                foreach (var x in l3)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -755,8 +751,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.Parameter> l4 = obj.ParameterList;
             if (l4 != null)
             {
-                var l4b = l4;
-                foreach (var x in l4b)
+                foreach (var x in l4)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -767,8 +762,7 @@ namespace com.vo
             List<global::Assets.Scripts.Data.Voice> l5 = obj.VoiceList;
             if (l5 != null)
             {
-                var l5b = l5;
-                foreach (var x in l5b)
+                foreach (var x in l5)
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, dest);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, dest);
@@ -786,7 +780,6 @@ namespace com.vo
                     case 1:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l0 = obj.AlphabetInfoList;
-                        var l0b = l0;
                         if (l0 == null) { l0 = new List<global::Assets.Scripts.Data.AlphabetInfo>(); }
                         int fieldNumber0 = source.FieldNumber;
                         do
@@ -797,13 +790,11 @@ namespace com.vo
                             l0.Add(x0);
                         }
                         while (source.TryReadFieldHeader(fieldNumber0));
-                        l0b = (l0b != l0) ? l0 : null;
-                        if (l0b != null) { obj.AlphabetInfoList = l0b; }
+                        if (l0 != obj.AlphabetInfoList) { obj.AlphabetInfoList = l0; }
                         break;
                     case 2:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l1 = obj.CardInfoDataTableList;
-                        var l1b = l1;
                         if (l1 == null) { l1 = new List<global::Assets.Scripts.Data.CardInfoDataTable>(); }
                         int fieldNumber1 = source.FieldNumber;
                         do
@@ -814,13 +805,11 @@ namespace com.vo
                             l1.Add(x1);
                         }
                         while (source.TryReadFieldHeader(fieldNumber1));
-                        l1b = (l1b != l1) ? l1 : null;
-                        if (l1b != null) { obj.CardInfoDataTableList = l1b; }
+                        if (l1 != obj.CardInfoDataTableList) { obj.CardInfoDataTableList = l1; }
                         break;
                     case 3:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l2 = obj.LoadingHlepList;
-                        var l2b = l2;
                         if (l2 == null) { l2 = new List<global::Assets.Scripts.Data.LoadingHlep>(); }
                         int fieldNumber2 = source.FieldNumber;
                         do
@@ -831,13 +820,11 @@ namespace com.vo
                             l2.Add(x2);
                         }
                         while (source.TryReadFieldHeader(fieldNumber2));
-                        l2b = (l2b != l2) ? l2 : null;
-                        if (l2b != null) { obj.LoadingHlepList = l2b; }
+                        if (l2 != obj.LoadingHlepList) { obj.LoadingHlepList = l2; }
                         break;
                     case 4:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l3 = obj.NumInfoList;
-                        var l3b = l3;
                         if (l3 == null) { l3 = new List<global::Assets.Scripts.Data.NumInfo>(); }
                         int fieldNumber3 = source.FieldNumber;
                         do
@@ -848,13 +835,11 @@ namespace com.vo
                             l3.Add(x3);
                         }
                         while (source.TryReadFieldHeader(fieldNumber3));
-                        l3b = (l3b != l3) ? l3 : null;
-                        if (l3b != null) { obj.NumInfoList = l3b; }
+                        if (l3 != obj.NumInfoList) { obj.NumInfoList = l3; }
                         break;
                     case 5:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l4 = obj.ParameterList;
-                        var l4b = l4;
                         if (l4 == null) { l4 = new List<global::Assets.Scripts.Data.Parameter>(); }
                         int fieldNumber4 = source.FieldNumber;
                         do
@@ -865,13 +850,11 @@ namespace com.vo
                             l4.Add(x4);
                         }
                         while (source.TryReadFieldHeader(fieldNumber4));
-                        l4b = (l4b != l4) ? l4 : null;
-                        if (l4b != null) { obj.ParameterList = l4b; }
+                        if (l4 != obj.ParameterList) { obj.ParameterList = l4; }
                         break;
                     case 6:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
                         var l5 = obj.VoiceList;
-                        var l5b = l5;
                         if (l5 == null) { l5 = new List<global::Assets.Scripts.Data.Voice>(); }
                         int fieldNumber5 = source.FieldNumber;
                         do
@@ -882,8 +865,7 @@ namespace com.vo
                             l5.Add(x5);
                         }
                         while (source.TryReadFieldHeader(fieldNumber5));
-                        l5b = (l5b != l5) ? l5 : null;
-                        if (l5b != null) { obj.VoiceList = l5b; }
+                        if (l5 != obj.VoiceList) { obj.VoiceList = l5; }
                         break;
                     default:
                         if (obj == null) { global::ProtoBuf.ProtoReader.NoteObject(obj = new global::Assets.Scripts.Data.StaticData(), source); }
